@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace TALVIRIO.RadioFeatures.Consts
+{
+	[Serializable]
+	public sealed class CHO9PursuitKnobAction_A36684_Lov {
+		public CHO9PursuitKnobAction_A36684_Lov() {}
+		public static KeyValuePair<string, int?> ID_ACTIONCONSOLIDATION = new KeyValuePair<string, int?>("ID_ACTIONCONSOLIDATION", (int?)206);
+		public static KeyValuePair<string, int?> ID_UNASSIGNED = new KeyValuePair<string, int?>("ID_UNASSIGNED", (int?)0);
+	}
+
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using BEx = System.Runtime.Serialization;
+
+namespace TALVIRIO.RadioFeatures.Consts
+{
+    /// <summary>
+    /// this class represents the RAD_WIDE_LABTOOL.TX_BAND_SPLIT_NAME_A24799 LOV
+    ///</summary>
+    [Serializable()]
+    public sealed class RadWideLabtoolTxBandSplitName_A24799_Lov
+    {
+        public RadWideLabtoolTxBandSplitName_A24799_Lov()
+        {
+        }
+
+        /// <summary>
+        /// this value holds the following values:
+        /// 
+        /// Value: 0
+        /// LabelKey: ID_VHF
+        /// </summary>
+        public static KeyValuePair<string,int?> ID_VHF = new KeyValuePair<string, int?>("ID_VHF",0);
+
+        /// <summary>
+        /// this value holds the following values:
+        /// 
+        /// Value: 1
+        /// LabelKey: ID_UHF1
+        /// </summary>
+        public static KeyValuePair<string,int?> ID_UHF1 = new KeyValuePair<string, int?>("ID_UHF1",1);
+
+        /// <summary>
+        /// this value holds the following values:
+        /// 
+        /// Value: 2
+        /// LabelKey: ID_UHF2
+        /// </summary>
+        public static KeyValuePair<string,int?> ID_UHF2 = new KeyValuePair<string, int?>("ID_UHF2",2);
+
+        /// <summary>
+        /// this value holds the following values:
+        /// 
+        /// Value: 3
+        /// LabelKey: ID_P_700M_1
+        /// </summary>
+        public static KeyValuePair<string,int?> ID_P_700M_1 = new KeyValuePair<string, int?>("ID_P_700M_1",3);
+
+        /// <summary>
+        /// this value holds the following values:
+        /// 
+        /// Value: 4
+        /// LabelKey: ID_P_700M_2
+        /// </summary>
+        public static KeyValuePair<string,int?> ID_P_700M_2 = new KeyValuePair<string, int?>("ID_P_700M_2",4);
+
+        /// <summary>
+        /// this value holds the following values:
+        /// 
+        /// Value: 5
+        /// LabelKey: ID_P_800M_1
+        /// </summary>
+        public static KeyValuePair<string,int?> ID_P_800M_1 = new KeyValuePair<string, int?>("ID_P_800M_1",5);
+
+        /// <summary>
+        /// this value holds the following values:
+        /// 
+        /// Value: 6
+        /// LabelKey: ID_P_800M_2
+        /// </summary>
+        public static KeyValuePair<string,int?> ID_P_800M_2 = new KeyValuePair<string, int?>("ID_P_800M_2",6);
+
+        /// <summary>
+        /// this value holds the following values:
+        /// 
+        /// Value: 7
+        /// LabelKey: ID_P_900M_1
+        /// </summary>
+        public static KeyValuePair<string,int?> ID_P_900M_1 = new KeyValuePair<string, int?>("ID_P_900M_1",7);
+
+        /// <summary>
+        /// this value holds the following values:
+        /// 
+        /// Value: 8
+        /// LabelKey: ID_P_900M_2
+        /// </summary>
+        public static KeyValuePair<string,int?> ID_P_900M_2 = new KeyValuePair<string, int?>("ID_P_900M_2",8);
+
+        /// <summary>
+        /// this value holds the following values:
+        /// 
+        /// Value: 9
+        /// LabelKey: Reserved_Id
+        /// </summary>
+        public static KeyValuePair<string,int?> Reserved_Id = new KeyValuePair<string, int?>("Reserved_Id",9);
+    }
+}

@@ -1,0 +1,112 @@
+#region Using Directives
+using System;
+using System.Collections.Generic;
+#endregion
+
+namespace TALVIRIO.RadioFeatures.Consts
+{
+	/// <summary>
+	/// BtnTrunkingPortableButtonFeature_A19546_Lov Class
+	/// </summary>
+	[Serializable]
+	public sealed class BtnTrunkingPortableButtonFeature_A19546_Lov
+	{
+        /// <summary>
+         /// BtnTrunkingPortableButtonFeature_A19546_Lov
+        /// </summary>
+		public BtnTrunkingPortableButtonFeature_A19546_Lov()
+		{
+		}
+		
+		public static KeyValuePair<string, int?> ID_BLANK = new KeyValuePair<string, int?>("ID_BLANK", 38);
+		public static KeyValuePair<string, int?> ID_BLUETOOTHAUDIOREROUTE = new KeyValuePair<string, int?>("ID_BLUETOOTHAUDIOREROUTE", 212);
+		public static KeyValuePair<string, int?> ID_BLUETOOTHCONFIGURATION = new KeyValuePair<string, int?>("ID_BLUETOOTHCONFIGURATION", 209);
+		public static KeyValuePair<string, int?> ID_BLUETOOTHDISCOVERABLEONOFF = new KeyValuePair<string, int?>("ID_BLUETOOTHDISCOVERABLEONOFF", 236);
+		public static KeyValuePair<string, int?> ID_BLUETOOTHHEADSETPTT = new KeyValuePair<string, int?>("ID_BLUETOOTHHEADSETPTT", 211);
+		public static KeyValuePair<string, int?> ID_BLUETOOTHINQUIRYONOFF = new KeyValuePair<string, int?>("ID_BLUETOOTHINQUIRYONOFF", 235);
+		public static KeyValuePair<string, int?> ID_BLUETOOTHONOFF = new KeyValuePair<string, int?>("ID_BLUETOOTHONOFF", 210);
+		public static KeyValuePair<string, int?> ID_CALLALERT = new KeyValuePair<string, int?>("ID_CALLALERT", 37);
+		public static KeyValuePair<string, int?> ID_CALLRESPONSE = new KeyValuePair<string, int?>("ID_CALLRESPONSE", 59);
+		public static KeyValuePair<string, int?> ID_CHANNELANNOUNCEMENT = new KeyValuePair<string, int?>("ID_CHANNELANNOUNCEMENT", 150);
+		public static KeyValuePair<string, int?> ID_CHANNELDOWN = new KeyValuePair<string, int?>("ID_CHANNELDOWN", 65);
+		public static KeyValuePair<string, int?> ID_CHANNELSEARCH = new KeyValuePair<string, int?>("ID_CHANNELSEARCH", 219);
+		public static KeyValuePair<string, int?> ID_CHANNELUP = new KeyValuePair<string, int?>("ID_CHANNELUP", 64);
+		public static KeyValuePair<string, int?> ID_CONTACTS = new KeyValuePair<string, int?>("ID_CONTACTS", 132);
+		public static KeyValuePair<string, int?> ID_EMERGENCY = new KeyValuePair<string, int?>("ID_EMERGENCY", 31);
+		public static KeyValuePair<string, int?> ID_INFO_2 = new KeyValuePair<string, int?>("ID_INFO_2", 192);
+		public static KeyValuePair<string, int?> ID_IP = new KeyValuePair<string, int?>("ID_IP", 105);
+		public static KeyValuePair<string, int?> ID_KEYPADCONTROLSLOCK = new KeyValuePair<string, int?>("ID_KEYPADCONTROLSLOCK", 61);
+		public static KeyValuePair<string, int?> ID_LIGHTFLIP = new KeyValuePair<string, int?>("ID_LIGHTFLIP", 24);
+		public static KeyValuePair<string, int?> ID_LOCATION = new KeyValuePair<string, int?>("ID_LOCATION", 106);
+		public static KeyValuePair<string, int?> ID_LTE = new KeyValuePair<string, int?>("ID_LTE", 233);
+		public static KeyValuePair<string, int?> ID_MANDOWNCLEAR = new KeyValuePair<string, int?>("ID_MANDOWNCLEAR", 217);
+		public static KeyValuePair<string, int?> ID_MESSAGE = new KeyValuePair<string, int?>("ID_MESSAGE", 44);
+		public static KeyValuePair<string, int?> ID_MPL = new KeyValuePair<string, int?>("ID_MPL", 63);
+		public static KeyValuePair<string, int?> ID_MS01 = new KeyValuePair<string, int?>("ID_MS01", 115);
+		public static KeyValuePair<string, int?> ID_MS02 = new KeyValuePair<string, int?>("ID_MS02", 116);
+		public static KeyValuePair<string, int?> ID_MS03 = new KeyValuePair<string, int?>("ID_MS03", 117);
+		public static KeyValuePair<string, int?> ID_MS04 = new KeyValuePair<string, int?>("ID_MS04", 118);
+		public static KeyValuePair<string, int?> ID_MS05 = new KeyValuePair<string, int?>("ID_MS05", 169);
+		public static KeyValuePair<string, int?> ID_MS06 = new KeyValuePair<string, int?>("ID_MS06", 170);
+		public static KeyValuePair<string, int?> ID_MS07 = new KeyValuePair<string, int?>("ID_MS07", 171);
+		public static KeyValuePair<string, int?> ID_MS08 = new KeyValuePair<string, int?>("ID_MS08", 172);
+		public static KeyValuePair<string, int?> ID_MS09 = new KeyValuePair<string, int?>("ID_MS09", 173);
+		public static KeyValuePair<string, int?> ID_MS10 = new KeyValuePair<string, int?>("ID_MS10", 174);
+		public static KeyValuePair<string, int?> ID_MS11 = new KeyValuePair<string, int?>("ID_MS11", 175);
+		public static KeyValuePair<string, int?> ID_MS12 = new KeyValuePair<string, int?>("ID_MS12", 176);
+		public static KeyValuePair<string, int?> ID_MS13 = new KeyValuePair<string, int?>("ID_MS13", 177);
+		public static KeyValuePair<string, int?> ID_MULTIFUNCTIONBUTTONTOGGLE = new KeyValuePair<string, int?>("ID_MULTIFUNCTIONBUTTONTOGGLE", 229);
+		public static KeyValuePair<string, int?> ID_NUISANCEDELETE = new KeyValuePair<string, int?>("ID_NUISANCEDELETE", 58);
+		public static KeyValuePair<string, int?> ID_ONETOUCH1 = new KeyValuePair<string, int?>("ID_ONETOUCH1", 98);
+		public static KeyValuePair<string, int?> ID_ONETOUCH2 = new KeyValuePair<string, int?>("ID_ONETOUCH2", 99);
+		public static KeyValuePair<string, int?> ID_ONETOUCH3 = new KeyValuePair<string, int?>("ID_ONETOUCH3", 100);
+		public static KeyValuePair<string, int?> ID_ONETOUCH4 = new KeyValuePair<string, int?>("ID_ONETOUCH4", 101);
+		public static KeyValuePair<string, int?> ID_PHONE = new KeyValuePair<string, int?>("ID_PHONE", 32);
+		public static KeyValuePair<string, int?> ID_PRIVATECALL = new KeyValuePair<string, int?>("ID_PRIVATECALL", 36);
+		public static KeyValuePair<string, int?> ID_RADIOPROFILES = new KeyValuePair<string, int?>("ID_RADIOPROFILES", 193);
+		public static KeyValuePair<string, int?> ID_RECENTCALLS = new KeyValuePair<string, int?>("ID_RECENTCALLS", 133);
+		public static KeyValuePair<string, int?> ID_REKEYREQUEST = new KeyValuePair<string, int?>("ID_REKEYREQUEST", 85);
+		public static KeyValuePair<string, int?> ID_REPROGRAMREQUEST = new KeyValuePair<string, int?>("ID_REPROGRAMREQUEST", 62);
+		public static KeyValuePair<string, int?> ID_RTT = new KeyValuePair<string, int?>("ID_RTT", 153);
+		public static KeyValuePair<string, int?> ID_SCAN_1 = new KeyValuePair<string, int?>("ID_SCAN_1", 33);
+		public static KeyValuePair<string, int?> ID_SECURETXSELECT = new KeyValuePair<string, int?>("ID_SECURETXSELECT", 81);
+		public static KeyValuePair<string, int?> ID_SITEDISPLSRCH = new KeyValuePair<string, int?>("ID_SITEDISPLSRCH", 56);
+		public static KeyValuePair<string, int?> ID_SITELOCKUNLOCK = new KeyValuePair<string, int?>("ID_SITELOCKUNLOCK", 40);
+		public static KeyValuePair<string, int?> ID_SPKR = new KeyValuePair<string, int?>("ID_SPKR", 158);
+		public static KeyValuePair<string, int?> ID_STATUS = new KeyValuePair<string, int?>("ID_STATUS", 43);
+		public static KeyValuePair<string, int?> ID_THIRDPARTY = new KeyValuePair<string, int?>("ID_THIRDPARTY", 228);
+		public static KeyValuePair<string, int?> ID_TMS = new KeyValuePair<string, int?>("ID_TMS", 161);
+		public static KeyValuePair<string, int?> ID_TMSQUERY = new KeyValuePair<string, int?>("ID_TMSQUERY", 221);
+		public static KeyValuePair<string, int?> ID_TMSQUICKTEXT = new KeyValuePair<string, int?>("ID_TMSQUICKTEXT", 160);
+		public static KeyValuePair<string, int?> ID_TXINHIBIT = new KeyValuePair<string, int?>("ID_TXINHIBIT", 27);
+		public static KeyValuePair<string, int?> ID_UNPROGRAMMED = new KeyValuePair<string, int?>("ID_UNPROGRAMMED", 35);
+		public static KeyValuePair<string, int?> ID_USER = new KeyValuePair<string, int?>("ID_USER", 162);
+		public static KeyValuePair<string, int?> ID_VOICEMUTE = new KeyValuePair<string, int?>("ID_VOICEMUTE", 156);
+		public static KeyValuePair<string, int?> ID_VOLUMEDOWN = new KeyValuePair<string, int?>("ID_VOLUMEDOWN", 88);
+		public static KeyValuePair<string, int?> ID_VOLUMESETTONE = new KeyValuePair<string, int?>("ID_VOLUMESETTONE", 41);
+		public static KeyValuePair<string, int?> ID_VOLUMEUP = new KeyValuePair<string, int?>("ID_VOLUMEUP", 87);
+		public static KeyValuePair<string, int?> ID_WIFIONOFF = new KeyValuePair<string, int?>("ID_WIFIONOFF", 242);
+		public static KeyValuePair<string, int?> ID_ZONEBANKDOWN = new KeyValuePair<string, int?>("ID_ZONEBANKDOWN", 214);
+		public static KeyValuePair<string, int?> ID_ZONEBANKUP = new KeyValuePair<string, int?>("ID_ZONEBANKUP", 149);
+		public static KeyValuePair<string, int?> ID_ZONEDOWN = new KeyValuePair<string, int?>("ID_ZONEDOWN", 67);
+		public static KeyValuePair<string, int?> ID_ZONEUP = new KeyValuePair<string, int?>("ID_ZONEUP", 66);
+
+		public static KeyValuePair<string, int?> ID_DTMFTONE0 = new KeyValuePair<string, int?>("ID_DTMFTONE0", 243);
+		public static KeyValuePair<string, int?> ID_DTMFTONE1 = new KeyValuePair<string, int?>("ID_DTMFTONE1", 244);
+		public static KeyValuePair<string, int?> ID_DTMFTONE2 = new KeyValuePair<string, int?>("ID_DTMFTONE2", 245);
+		public static KeyValuePair<string, int?> ID_DTMFTONE3 = new KeyValuePair<string, int?>("ID_DTMFTONE3", 246);
+		public static KeyValuePair<string, int?> ID_DTMFTONE4 = new KeyValuePair<string, int?>("ID_DTMFTONE4", 247);
+		public static KeyValuePair<string, int?> ID_DTMFTONE5 = new KeyValuePair<string, int?>("ID_DTMFTONE5", 248);
+		public static KeyValuePair<string, int?> ID_DTMFTONE6 = new KeyValuePair<string, int?>("ID_DTMFTONE6", 249);
+		public static KeyValuePair<string, int?> ID_DTMFTONE7 = new KeyValuePair<string, int?>("ID_DTMFTONE7", 250);
+		public static KeyValuePair<string, int?> ID_DTMFTONE8 = new KeyValuePair<string, int?>("ID_DTMFTONE8", 251);
+		public static KeyValuePair<string, int?> ID_DTMFTONE9 = new KeyValuePair<string, int?>("ID_DTMFTONE9", 252);
+		public static KeyValuePair<string, int?> ID_DTMFTONE_STAR = new KeyValuePair<string, int?>("ID_DTMFTONE_STAR", 253);
+		public static KeyValuePair<string, int?> ID_DTMFTONE_WELL = new KeyValuePair<string, int?>("ID_DTMFTONE_WELL", 254);
+
+		public static KeyValuePair<string, int?> ID_BEACON = new KeyValuePair<string, int?>("ID_BEACON", 257);
+		public static KeyValuePair<string, int?> ID_SENSOR = new KeyValuePair<string, int?>("ID_SENSOR", 264);
+		public static KeyValuePair<string, int?> ID_AUDIO_PLAYBACK = new KeyValuePair<string, int?>("ID_AUDIO_PLAYBACK", 265);
+
+    }
+}

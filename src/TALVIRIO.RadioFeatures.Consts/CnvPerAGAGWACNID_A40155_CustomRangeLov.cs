@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace TALVIRIO.RadioFeatures.Consts
+{
+    [Serializable]
+    public sealed class CnvPerAGAGWACNID_A40155_CustomRangeLov
+    {
+        public static KeyValuePair<string, int?> ID_HOMEID = new KeyValuePair<string, int?>("ID_HOMEID", 0);
+    }
+}

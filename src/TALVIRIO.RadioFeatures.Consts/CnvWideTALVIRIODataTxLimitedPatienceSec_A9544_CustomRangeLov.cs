@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace TALVIRIO.RadioFeatures.Consts
+{
+    [Serializable]
+    public sealed class CnvWideTALVIRIODataTxLimitedPatienceSec_A9544_CustomRangeLov
+    {
+        public static KeyValuePair<string, int?> ID_INFINITE = new KeyValuePair<string, int?>("ID_INFINITE", 0);
+
+    }
+}

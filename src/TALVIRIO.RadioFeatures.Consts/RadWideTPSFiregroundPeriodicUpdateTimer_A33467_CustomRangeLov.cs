@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace TALVIRIO.RadioFeatures.Consts
+{
+    [Serializable]
+    public sealed class RadWideTPSFiregroundPeriodicUpdateTimer_A33467_CustomRangeLov
+    {
+        public static KeyValuePair<string, int?> ID_DISABLED = new KeyValuePair<string, int?>("ID_DISABLED", 0);
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace TALVIRIO.RadioFeatures.Consts
+{
+    [Serializable]
+    public sealed class TrkSysTALVIRIO25ForceUnmuteTimems_A8141_CustomRangeLov
+    {
+        public static KeyValuePair<string, int?> ID_IMMEDIATE = new KeyValuePair<string, int?>("ID_IMMEDIATE", 0);
+    }
+}

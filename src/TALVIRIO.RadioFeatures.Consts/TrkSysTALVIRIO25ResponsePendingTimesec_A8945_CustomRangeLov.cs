@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace TALVIRIO.RadioFeatures.Consts
+{
+    [Serializable]
+    public sealed class TrkSysTALVIRIO25ResponsePendingTimesec_A8945_CustomRangeLov
+    {
+        public static KeyValuePair<string, int?> ID_INFINITE = new KeyValuePair<string, int?>("ID_INFINITE", 0);
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+using System.Collections.Generic;
+
+using BL.RFHooks.ExportTags;
+
+namespace TALVIRIO.RadioFeatures.Consts
+{
+    [Serializable]
+    public sealed class DispMenuLabtoolCharacterEncodingType_A21738_Lov
+    {
+
+        public static KeyValuePair<String, int?> ID_UCS2 = new KeyValuePair<String, int?>("ID_UCS2", 0);
+    }
+}
