@@ -4,7 +4,6 @@ using System;
 
 using System.Collections.Generic;
 
-using BL.RFHooks.ExportTags;
 
 #if RADCAPS_WDISPLAY_LOCALONLYINDICATOR_KEEP || RADCAPS_RGDISPLAY_LOCALONLYINDICATOR_KEEP
 namespace TALVIRIO.RadioFeatures.Consts

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using TALVIRIO.BL.Core.Interface;
-using TALVIRIO.BL.RFHooks;
 
 namespace TALVIRIO.RadioFeatures.Consts
 {

@@ -2,7 +2,6 @@ using System;
 
 using System.Collections.Generic;
 
-using BL.RFHooks.ExportTags;
 
 namespace TALVIRIO.RadioFeatures.Consts
 {

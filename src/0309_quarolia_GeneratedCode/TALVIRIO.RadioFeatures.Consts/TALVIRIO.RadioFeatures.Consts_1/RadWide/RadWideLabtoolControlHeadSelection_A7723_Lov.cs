@@ -1,7 +1,5 @@
 using System;
 
-using TALVIRIO.RadioFeatures.Constants;
-using TALVIRIO.RadioFeatures.BL.Validator.Interfaces;
 
 namespace TALVIRIO.RadioFeatures.Consts
 {
