@@ -6,7 +6,7 @@ namespace TALVIRIO.RadioFeatures.Consts
 	[Serializable]
 	public sealed class CHO9PursuitKnobIndex_A36685_Lov {
 		public CHO9PursuitKnobIndex_A36685_Lov() {}
-		public static KeyValuePair<string, int?> ID_UNASSIGNED = new KeyValuePair<string, int?>("ID_UNASSIGNED", (int?)0);
+		public static KeyValuePair<string, int?> ID_UNASSIGNED = new KeyValuePair<string, int?>("ID_UNASSIGNED", 0);
 	}
 
 }

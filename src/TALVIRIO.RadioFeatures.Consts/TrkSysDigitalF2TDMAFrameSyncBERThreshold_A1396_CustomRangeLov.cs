@@ -6,6 +6,6 @@ namespace TALVIRIO.RadioFeatures.Consts
     [Serializable]
     public sealed class TrkSysDigitalF2TDMAFrameSyncBERThreshold_A1396_CustomRangeLov
     {
-        public static KeyValuePair<string, decimal?> ID_DISABLED = new KeyValuePair<string, decimal?>("ID_DISABLED", default(decimal));
+        public static KeyValuePair<string, decimal?> ID_DISABLED = new KeyValuePair<string, decimal?>("ID_DISABLED", 0);
     }
 }
