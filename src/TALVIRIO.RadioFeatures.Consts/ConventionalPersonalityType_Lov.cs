@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BEx = System.Runtime.Serialization;
 
 namespace TALVIRIO.RadioFeatures.Consts
 {
